@@ -1,0 +1,11 @@
+using System;
+
+namespace Zalvotia.Ics.OrganizationUnit.Employees.Dtos
+{
+    public class EmployeeTypeDto
+    {
+        public Guid Id { get; set; }
+
+        public string Name { get; set; }
+    }
+}
